@@ -28,8 +28,8 @@ namespace VALLABEX {
             XmlNode node = xmlDoc.DocumentElement;
             XmlNodeList timer = node.SelectNodes("/root/timer");
             _Timer = Convert.ToInt32(timer[0].InnerText);
-            timer = node.SelectNodes("/root/backupDeleteIntevar");
-            _backupDeleteIntevar = Convert.ToInt32(timer[0].InnerText);
+            XmlNodeList backupDeleteIntevar = node.SelectNodes("/root/backupDeleteIntevar");
+            _backupDeleteIntevar = Convert.ToInt32(backupDeleteIntevar[0].InnerText);
         }
     }
 }
